@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class J_EasyJoystickTemplate : MonoBehaviour
+{
+	public J_EasyJoystickTemplate() { }
+}

@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class J_EasyTouchTemplate : MonoBehaviour
+{
+	public J_EasyTouchTemplate() { }
+}
