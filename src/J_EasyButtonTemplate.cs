@@ -4,5 +4,4 @@ using UnityEngine;
 [Serializable]
 public class J_EasyButtonTemplate : MonoBehaviour
 {
-	public J_EasyButtonTemplate() { }
 }

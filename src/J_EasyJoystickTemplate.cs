@@ -4,5 +4,4 @@ using UnityEngine;
 [Serializable]
 public class J_EasyJoystickTemplate : MonoBehaviour
 {
-	public J_EasyJoystickTemplate() { }
 }

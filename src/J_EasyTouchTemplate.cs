@@ -4,5 +4,4 @@ using UnityEngine;
 [Serializable]
 public class J_EasyTouchTemplate : MonoBehaviour
 {
-	public J_EasyTouchTemplate() { }
 }
